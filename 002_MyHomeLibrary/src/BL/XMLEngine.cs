@@ -1,0 +1,130 @@
+namespace MyHomeLibrary.BL
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Configuration;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+    using System.Windows.Forms;
+    using System.Xml.Linq;
+
+    internal class XMLEngine : IFileUsage
+    {
+
+        /// <summary>
+        /// Saving to an existing file adds the books after the ones already there, so saving the
+        /// same list twice duplicates every book.
+        /// </summary>
+        public void SaveLibrary(string p, List<Book> l)
+        {
+            if (!File.Exists(p))
+            {
+                XDocument doc = new XDocument(
+                        new XElement("Library")
+                    );
+                foreach (var book in l)
+                {
+                    // The category is not written, so books loaded back from XML get the default
+                    // shelf.
+                    XElement newBookElement = new XElement("Book",
+                        new XElement("Author", book.BookAuthor),
+                        new XElement("Name", book.BookName),
+                        new XElement("Year", book.BookYear),
+                        new XElement("Genre", book.BookGenre),
+                        new XElement("BookID", book.BookID)
+
+                        );
+                    doc.Descendants("Library").First().Add(newBookElement);
+                }
+                doc.Save(p);
+            }
+            else
+            {
+                XDocument doc = XDocument.Load(p);
+                foreach (var book in l)
+                {
+                    XElement newBookElement = new XElement("Book",
+                        new XElement("Author", book.BookAuthor),
+                        new XElement("Name", book.BookName),
+                        new XElement("Year", book.BookYear),
+                        new XElement("Genre", book.BookGenre),
+                        new XElement("BookID", book.BookID)
+
+                        );
+                    doc.Descendants("Library").First().Add(newBookElement);
+                }
+                doc.Save(p);
+
+            }
+        }
+
+        public List<Book> OpenLibrary(string f)
+        {
+            XDocument doc = XDocument.Load(f);
+
+            IEnumerable<Book> bookInXML =
+                from elementBook in doc.Root.Elements("Book")
+                select new Book()
+                {
+                    BookAuthor = (string)elementBook.Element("Author"),
+                    BookName = (string)elementBook.Element("Name"),
+                    BookYear = (int)elementBook.Element("Year"),
+                    BookGenre = (string)elementBook.Element("Genre"),
+                    BookID = Guid.Parse(elementBook.Element("BookID").Value.Trim().ToString())
+                };
+
+            // ToList runs the query here, so any parse or range exception is thrown from this
+            // call.
+            return bookInXML.ToList();
+        }
+
+        internal static List<string> FilltheCategory()
+        {
+            string filePath = ConfigurationManager.AppSettings[StaticValue.keyPathXMLCategory];
+
+            List<string> categories = new List<string>();
+            XDocument read = XDocument.Load(filePath);
+            // Finds every Cat element at any depth, not only the direct children of the root.
+            IEnumerable<string> elements = read.Descendants(StaticValue.category).Select(element => element.Value);
+            var strBuilder = new StringBuilder();
+            foreach (string value in elements)
+            {
+                strBuilder.Append(value + '\n');
+            }
+            // Joining with '\n' and splitting again adds an empty string as the last item; with no
+            // categories the result is a single empty string.
+            categories = strBuilder.ToString().Split(new [] { '\n' }).ToList<string>();
+
+            return categories;
+        }
+
+        internal static void AddNewCategory(string categoryName)
+        {
+            string filePath = ConfigurationManager.AppSettings[StaticValue.keyPathXMLCategory];
+            if (!File.Exists(filePath))
+            {
+                // A new file always starts with "General" ahead of the first category added.
+                XDocument doc = new XDocument(
+                        new XElement(StaticValue.mainElement,
+                        new XElement(StaticValue.category, "General"),
+                        new XElement(StaticValue.category, categoryName)));
+                doc.Save(filePath);
+                MessageBox.Show("Success", "Category added successfully");
+
+            }
+            else
+            {
+                XDocument doc = XDocument.Load(filePath);
+
+                XElement newCategory = new XElement(StaticValue.category, categoryName);
+
+                doc.Descendants(StaticValue.mainElement).First().Add(newCategory);
+                doc.Save(filePath);
+                MessageBox.Show("Success", "Category added successfully");
+            }
+
+
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using MyHomeLibrary.BL;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Text;
+
+namespace MyHomeLibrary {
+    /// <summary>
+    /// Reads books and categories directly with ADO.NET, using the connection string stored under
+    /// "cnStr" in appSettings.
+    /// </summary>
+    class DBConnectedLayerEngine
+    {
+        public static List<Book> ConnectedLayerDBReadAllBook()
+        {
+            using (SqlConnection cn = new SqlConnection())
+            {
+                cn.ConnectionString = ConfigurationManager.AppSettings["cnStr"];
+                cn.Open();
+                string queryInsert = "Select * from Book";
+                using (SqlCommand cmd = new SqlCommand(queryInsert, cn))
+                {
+                    List<Book> list = new List<Book>();
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        while (reader.Read())
+                        {
+                                Book book = new Book();
+                                // The ID is overwritten from the ID column below, so this value
+                                // never reaches the caller.
+                                book.BookID = Guid.Empty;
+                                book.BookAuthor = reader["Author"].ToString();
+                                book.BookName = reader["Name"].ToString();
+                                // Going through ToString means a NULL Year becomes "" and
+                                // int.Parse throws; a value outside 1500..2020 also throws, and
+                                // the whole read fails.
+                                book.BookYear = int.Parse(reader["Year"].ToString());
+                                book.BookGenre = reader["Genre"].ToString();
+                                // The category is not read here, so every book from the database
+                                // stays on the "General" shelf.
+                                book.BookID = Guid.Parse(reader["ID"].ToString());
+                                list.Add(book);
+                        }
+                    }
+                    return list;
+                }
+            }
+        }
+
+        public static List<string> ConnectedLayerReadAllCategoriesFromDB()
+        {
+            using (SqlConnection cn = new SqlConnection()) // Init connection
+            {
+                cn.ConnectionString = ConfigurationManager.AppSettings["cnStr"]; // Define connetion string
+                cn.Open(); // open conn
+                string queryInsert = "Select * from LibraryStock"; // Define query
+                using (SqlCommand cmd = new SqlCommand(queryInsert, cn)) // Init command with query and conn
+                {
+                    List<string> categories = new List<string>();
+                    StringBuilder sb = new StringBuilder();
+                    using (SqlDataReader reader = cmd.ExecuteReader()) // make a reader
+                    {
+                        while (reader.Read())
+                        {
+                            // The builder is cleared after each row, so each category is just that
+                            // row's value; a NULL becomes "".
+                            sb.Append(reader["Category"].ToString());
+                            categories.Add(sb.ToString());
+                            sb.Clear();
+                             }
+                    }
+                    return categories;
+                }
+            }
+        }
+    }
+}
