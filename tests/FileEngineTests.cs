@@ -46,12 +46,31 @@ namespace MyHomeLibrary.Tests
         {
             var books = TwoBooks();
             new XMLEngine().SaveLibrary("library.xml", books);
-            Assert.Equal(Describe(books).Select(d => d.Replace("|Classics|", "|General|").Replace("|Poetry|", "|General|")), Describe(new XMLEngine().OpenLibrary("library.xml")));
+            Assert.Equal(Describe(books), Describe(new XMLEngine().OpenLibrary("library.xml")));
+        }
+
+        [Fact]
+        public void XmlSaveReplacesWhatTheFileHeld()
+        {
+            var books = TwoBooks();
+            new XMLEngine().SaveLibrary("library.xml", books);
+            books.RemoveAt(0);
+            new XMLEngine().SaveLibrary("library.xml", books);
+            Assert.Equal(Describe(books), Describe(new XMLEngine().OpenLibrary("library.xml")));
         }
     }
 
     public class CommonEngineTests
     {
+        [Fact]
+        public void AddKeepsTheYearsAtBothEndsOfTheSettersRange()
+        {
+            var books = new List<Book>();
+            new CommonEngine().AddNewBook("", "", 1500, "", "", books);
+            new CommonEngine().AddNewBook("", "", 2020, "", "", books);
+            Assert.Equal(new[] { 1500, 2020 }, books.Select(b => b.BookYear));
+        }
+
         [Fact]
         public void AChangedYearOutsideTheSettersRangeThrows()
         {

@@ -61,6 +61,10 @@ namespace MyHomeLibrary.Tests
             view.CurrentCell = view.Rows[1].Cells["BookAuthor"];
             form.Get<Button>(remove).PerformClick();
             Assert.Equal(new[] { "Chekhov" }, Column(view, "BookAuthor"));
+
+            view.CurrentCell = view.Rows[0].Cells["BookAuthor"];
+            form.Get<Button>(remove).PerformClick();
+            Assert.Empty(Column(view, "BookAuthor"));
         }
 
         [Theory]
@@ -88,6 +92,10 @@ namespace MyHomeLibrary.Tests
             form.Get<TabControl>("tabControlEngines").SelectedIndex = 2;
             Assert.False(form.Get<ToolStripMenuItem>("saveToolStripMenuItem").Available);
             Assert.Equal("Load Data Base", form.Get<ToolStripMenuItem>("openToolStripMenuItem").Text);
+
+            form.Get<TabControl>("tabControlEngines").SelectedIndex = 1;
+            Assert.True(form.Get<ToolStripMenuItem>("saveToolStripMenuItem").Available);
+            Assert.Equal("Open...", form.Get<ToolStripMenuItem>("openToolStripMenuItem").Text);
         }
 
         [Fact]

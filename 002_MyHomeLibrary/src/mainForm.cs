@@ -186,8 +186,7 @@ namespace MyHomeLibrary
 
                 if (openFileDialogMain.ShowDialog() == DialogResult.OK)
                 {
-                    // The old list is dropped even if OpenLibrary returns nothing useful;
-                    // UpdateGrid then skips rebinding when the count is 0.
+                    // The old list is dropped even if OpenLibrary returns nothing useful.
                     myLibList = null;
                     myLibList = textEngine.OpenLibrary(openFileDialogMain.FileName.ToString());
                     UpdateGrid();
@@ -363,8 +362,7 @@ namespace MyHomeLibrary
         }
 
         /// <summary>
-        /// For the TXT and XML tabs an empty list never rebinds, so the last non-empty contents
-        /// stay visible after the last book is removed.
+        /// For the TXT and XML tabs the grid shows the list as it is, empty or not.
         /// </summary>
         private void UpdateGrid()
         {
@@ -372,20 +370,14 @@ namespace MyHomeLibrary
             // instance is assigned again.
             if (tabControlEngines.SelectedIndex == 0)
             {
-                if (myLibList.Count != 0)
-                {
-                    dataGridViewTXT.DataSource = null;
-                    dataGridViewTXT.DataSource = myLibList;
-                }
+                dataGridViewTXT.DataSource = null;
+                dataGridViewTXT.DataSource = myLibList;
             }
 
             if (tabControlEngines.SelectedIndex == 1)
             {
-                if (myLibList.Count != 0)
-                {
-                    dataGridViewXML.DataSource = null;
-                    dataGridViewXML.DataSource = myLibList;
-                }
+                dataGridViewXML.DataSource = null;
+                dataGridViewXML.DataSource = myLibList;
             }
 
             if (tabControlEngines.SelectedIndex == 2)
@@ -446,8 +438,8 @@ namespace MyHomeLibrary
         }
 
         /// <summary>
-        /// Only entering the DB tab changes the menu; nothing here restores Save or the Open text
-        /// when leaving it.
+        /// Entering the DB tab hides Save and turns Open into Load Data Base; leaving it restores
+        /// both.
         /// </summary>
         private void tabControlEngines_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -456,7 +448,11 @@ namespace MyHomeLibrary
                 saveToolStripMenuItem.Visible = false;
                 openToolStripMenuItem.Text = "Load Data Base";
             }
-            
+            else
+            {
+                saveToolStripMenuItem.Visible = true;
+                openToolStripMenuItem.Text = "Open...";
+            }
 
         }
 

@@ -26,9 +26,8 @@ namespace MyHomeLibrary.BL
                 newBook.BookGenre = genre;
             if (category != "")
                 newBook.BookCategory = category;
-            // The bounds are exclusive here, so 1500 and 2020 keep the default year of 2000, even
-            // though the setter accepts them.
-            if (year > 1500 && year < 2020)
+            // The bounds are the setter's, inclusive; a year outside them keeps the default of 2000.
+            if (year >= 1500 && year <= 2020)
                 newBook.BookYear = year;
             myList.Add(newBook);
         }

@@ -13,50 +13,27 @@ namespace MyHomeLibrary.BL
     {
 
         /// <summary>
-        /// Saving to an existing file adds the books after the ones already there, so saving the
-        /// same list twice duplicates every book.
+        /// Writes the whole list, replacing what the file held, as the TXT engine does.
         /// </summary>
         public void SaveLibrary(string p, List<Book> l)
         {
-            if (!File.Exists(p))
+            XDocument doc = new XDocument(
+                    new XElement("Library")
+                );
+            foreach (var book in l)
             {
-                XDocument doc = new XDocument(
-                        new XElement("Library")
+                XElement newBookElement = new XElement("Book",
+                    new XElement("Author", book.BookAuthor),
+                    new XElement("Name", book.BookName),
+                    new XElement("Year", book.BookYear),
+                    new XElement("Genre", book.BookGenre),
+                    new XElement("Category", book.BookCategory),
+                    new XElement("BookID", book.BookID)
+
                     );
-                foreach (var book in l)
-                {
-                    // The category is not written, so books loaded back from XML get the default
-                    // shelf.
-                    XElement newBookElement = new XElement("Book",
-                        new XElement("Author", book.BookAuthor),
-                        new XElement("Name", book.BookName),
-                        new XElement("Year", book.BookYear),
-                        new XElement("Genre", book.BookGenre),
-                        new XElement("BookID", book.BookID)
-
-                        );
-                    doc.Descendants("Library").First().Add(newBookElement);
-                }
-                doc.Save(p);
+                doc.Descendants("Library").First().Add(newBookElement);
             }
-            else
-            {
-                XDocument doc = XDocument.Load(p);
-                foreach (var book in l)
-                {
-                    XElement newBookElement = new XElement("Book",
-                        new XElement("Author", book.BookAuthor),
-                        new XElement("Name", book.BookName),
-                        new XElement("Year", book.BookYear),
-                        new XElement("Genre", book.BookGenre),
-                        new XElement("BookID", book.BookID)
-
-                        );
-                    doc.Descendants("Library").First().Add(newBookElement);
-                }
-                doc.Save(p);
-
-            }
+            doc.Save(p);
         }
 
         public List<Book> OpenLibrary(string f)
@@ -71,6 +48,8 @@ namespace MyHomeLibrary.BL
                     BookName = (string)elementBook.Element("Name"),
                     BookYear = (int)elementBook.Element("Year"),
                     BookGenre = (string)elementBook.Element("Genre"),
+                    // A file saved without categories keeps the default shelf.
+                    BookCategory = (string)elementBook.Element("Category") ?? StaticValue.noShelfName,
                     BookID = Guid.Parse(elementBook.Element("BookID").Value.Trim().ToString())
                 };
 
