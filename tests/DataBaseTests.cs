@@ -13,7 +13,7 @@ namespace MyHomeLibrary.Tests
     /// <summary>
     /// Each test starts from empty tables in the stand-in's database.
     /// </summary>
-    public abstract class WithEmptyDataBase : IDisposable
+    public abstract class WithEmptyDataBase : InFreshFolder
     {
         protected static readonly string cnStr = ConfigurationManager.AppSettings["cnStr"];
         protected readonly LibraryConLayer lcl = new LibraryConLayer();
@@ -24,9 +24,10 @@ namespace MyHomeLibrary.Tests
             lcl.OpenConnection(cnStr);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             lcl.CloseConnection();
+            base.Dispose();
         }
 
         protected static void Execute(string sql)
