@@ -262,10 +262,11 @@ class Session(socketserver.BaseRequestHandler):
         table = re.search(r"(?i)\bFROM\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", statement)
         table = table.group(1) if table else None
         own = self.columns(table) if table else {}
+        known = self.columns_anywhere()
         types = []
         meta = b"\x81" + struct.pack("<H", len(names))
         for i, name in enumerate(names):
-            declared = own.get(name.lower()) or self.columns_anywhere(name)
+            declared = own.get(name.lower()) or known.get(name.lower())
             if declared:
                 kind, size, nullable = declared[0], declared[1], declared[2]
             else:
@@ -304,12 +305,13 @@ class Session(socketserver.BaseRequestHandler):
             found[name.lower()] = ("int" if "INT" in declared.upper() else "str", int(size.group(1)) if size else 4000, not notnull and not key, bool(key))
         return found
 
-    def columns_anywhere(self, name):
-        for (table,) in self.db.execute("SELECT name FROM sqlite_master WHERE type = 'table'"):
-            found = self.columns(table).get(name.lower())
-            if found:
-                return found
-        return None
+    def columns_anywhere(self):
+        """Every table's columns; where a name repeats, the first table's."""
+        found = {}
+        for (table,) in self.db.execute("SELECT name FROM sqlite_master WHERE type = 'table'").fetchall():
+            for name, column in self.columns(table).items():
+                found.setdefault(name, column)
+        return found
 
 
 class Server(socketserver.ThreadingTCPServer):
