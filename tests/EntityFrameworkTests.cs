@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using LibraryLib;
 using Xunit;
 
@@ -49,6 +50,20 @@ namespace MyHomeLibrary.Tests
             {
                 Assert.Equal(new[] { "Classics", "Poetry" }, form.LoadEFCategoryList());
             }
+        }
+
+        [Fact]
+        public void AddCategoryOnTheWindowShowsItInTheCategoryListAtOnce()
+        {
+            var form = new mainForm();
+            form.Show();
+            form.Get<TabControl>("tabControlEngines").SelectedIndex = 2;
+            form.Get<RadioButton>("radioButtonEF").Checked = true;
+            form.Get<CheckBox>("checkBoxCategoryDB").Checked = true;
+            form.Get<TextBox>("textBoxCategoryDB").Text = "Fantasy";
+            form.Get<Button>("buttonaddCategoryDb").PerformClick();
+            Assert.Equal(new[] { "Fantasy" }, form.Get<ListBox>("listBoxShelfDB").Items.Cast<string>());
+            Ui.Answer(DialogResult.Cancel, form.Dispose);
         }
 
         [Fact]

@@ -839,6 +839,7 @@ namespace MyHomeLibrary
             if (engine == DBEngineType.EntiryFrameworkLayer)
             {
                 AddNewCategoryEntityFramework();
+                FillTheCategory();
             }
         }
 
