@@ -27,6 +27,7 @@ namespace MyHomeLibrary.Tests
         public void TxtSaveThenOpenGivesTheBooksBack()
         {
             var books = TwoBooks();
+            new CommonEngine().AddNewBook("Strugatsky, A. and B.", "Roadside \"Picnic\"", 1972, "Sci-fi, novel", "Classics", books);
             new TxtEngine().SaveLibrary("library.txt", books);
             Assert.Equal(Describe(books), Describe(new TxtEngine().OpenLibrary("library.txt")));
         }

@@ -5,9 +5,11 @@ namespace MyHomeLibrary.BL
     using System.Configuration;
     using System.IO;
     using System.Windows.Forms;
+    using Microsoft.VisualBasic.FileIO;
 
     /// <summary>
-    /// Plain text storage: one book per line, with fields separated by commas.
+    /// Plain text storage: one book per line, with fields separated by commas; a field holding a
+    /// comma or a quote is written in quotes.
     /// </summary>
     internal class TxtEngine : IFileUsage
     {
@@ -29,10 +31,11 @@ namespace MyHomeLibrary.BL
                             string[] s = reader.ReadToEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
                             foreach (var bookFromTxt in s)
                             {
-                                string[] booksArray = bookFromTxt.Split(',');
-                                // A line needs exactly six fields, so a comma inside any field
-                                // throws off the count. The first bad line ends the read and every
-                                // line after it is dropped.
+                                string[] booksArray;
+                                using (var parser = new TextFieldParser(new StringReader(bookFromTxt)) { Delimiters = new[] { "," }, TrimWhiteSpace = false })
+                                    booksArray = parser.ReadFields() ?? new string[0];
+                                // A line needs exactly six fields; the first bad line ends the read
+                                // and every line after it is dropped.
                                 if (booksArray.Length == 6)
                                 {
                                     finalList.Add(new Book()
@@ -70,13 +73,21 @@ namespace MyHomeLibrary.BL
                     {
                         // Field order here must match the indexes OpenLibrary reads: author, name,
                         // year, genre, category, ID.
-                        writer.WriteLine(book.BookAuthor + ',' + book.BookName + ',' + book.BookYear + ',' + book.BookGenre + ',' + book.BookCategory + ',' + book.BookID);
+                        writer.WriteLine(Quote(book.BookAuthor) + ',' + Quote(book.BookName) + ',' + book.BookYear + ',' + Quote(book.BookGenre) + ',' + Quote(book.BookCategory) + ',' + book.BookID);
                     }
                     writer.Close();
                 }
                 fs.Close();
             }
         }
+
+        // Quotes a field that holds a comma or a quote, doubling its quotes, so that OpenLibrary
+        // reads it back as one field.
+        static string Quote(string field)
+        {
+            return field != null && (field.Contains(",") || field.Contains("\"")) ? "\"" + field.Replace("\"", "\"\"") + "\"" : field;
+        }
+
         internal static void AddNewCategory(string category)
         {
             string filePath = ConfigurationManager.AppSettings[StaticValue.keyPathTXTCategory];
