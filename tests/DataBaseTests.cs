@@ -69,6 +69,7 @@ namespace MyHomeLibrary.Tests
             lcl.InsertBook("Pushkin", "Onegin", 1833, "Poem", " Classics ", "b2");
             lcl.AddNewCategory("Poetry");
             Assert.Equal(new[] { "Classics", "Poetry" }, lcl.GetAllCategoriesAsString());
+            Assert.Equal(3, lcl.SelectAllCategories().Rows.Count);
         }
 
         [Fact]

@@ -228,6 +228,7 @@ namespace LibraryConnectedLayer
                     // without surrounding whitespace.
                     categoryList.Add(string.Format("{0}\n",dr["Category"]).Trim());
                 }
+                dr.Close();
                 return categoryList.Distinct().ToList();
             }
         }
