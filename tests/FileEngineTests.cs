@@ -43,6 +43,13 @@ namespace MyHomeLibrary.Tests
         }
 
         [Fact]
+        public void TxtCategoriesWithWindowsLineEndsAreReadWithoutBlanks()
+        {
+            File.WriteAllText("TXTEngine/categories.txt", "General\r\nPoetry\r\n");
+            Assert.Equal(new[] { "General", "Poetry" }, TxtEngine.FilltheCategory());
+        }
+
+        [Fact]
         public void XmlSaveThenOpenGivesTheBooksBack()
         {
             var books = TwoBooks();

@@ -83,7 +83,15 @@ namespace MyHomeLibrary.Tests
             Assert.Equal(saved, File.ReadAllText(file));
 
             form.Get<CheckBox>(newMode).Checked = false;
-            Assert.Equal(new[] { "General", "Poetry" }, form.Get<ListBox>(list).Items.Cast<string>().Where(c => c.Trim() != ""));
+            Assert.Equal(new[] { "General", "Poetry" }, form.Get<ListBox>(list).Items.Cast<string>());
+        }
+
+        [Fact]
+        public void TheXmlTabShowsTheCategoriesOfItsFile()
+        {
+            Ui.Answer(DialogResult.OK, () => BL.XMLEngine.AddNewCategory("Poetry"));
+            form.Get<TabControl>("tabControlEngines").SelectedIndex = 1;
+            Assert.Equal(new[] { "General", "Poetry" }, form.Get<ListBox>("listBoxShelfXML").Items.Cast<string>());
         }
 
         [Fact]

@@ -439,7 +439,7 @@ namespace MyHomeLibrary
 
         /// <summary>
         /// Entering the DB tab hides Save and turns Open into Load Data Base; leaving it restores
-        /// both.
+        /// both and fills the category list of the TXT or XML tab from its file.
         /// </summary>
         private void tabControlEngines_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -452,6 +452,7 @@ namespace MyHomeLibrary
             {
                 saveToolStripMenuItem.Visible = true;
                 openToolStripMenuItem.Text = "Open...";
+                FillTheCategory();
             }
 
         }

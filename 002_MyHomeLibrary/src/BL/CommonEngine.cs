@@ -48,16 +48,16 @@ namespace MyHomeLibrary.BL
                     }
                     else
                     {
+                        // Any changed year goes through the setter first, so a year outside
+                        // 1500..2020 throws before any field is changed and the update is abandoned.
+                        if (year != book.BookYear)
+                            book.BookYear = year;
                         if (author != "")
                             book.BookAuthor = author;
                         if (name != "")
                             book.BookName = name;
                         if (genre != "")
                             book.BookGenre = genre;
-                        // Any changed year goes through the setter, so a year outside 1500..2020
-                        // throws and the update is abandoned.
-                        if (year != book.BookYear)
-                            book.BookYear = year;
                         if (category != "")
                             book.BookCategory = category;
                         // The same Book object is edited in place, so the old list also sees the

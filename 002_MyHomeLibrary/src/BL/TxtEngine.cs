@@ -132,9 +132,9 @@ namespace MyHomeLibrary.BL
             {
                 using (var reader = new StreamReader(fs))
                 {
-                    // Splitting on '\n' leaves a '\r' on each Windows line ending and an empty
-                    // last entry after the final newline.
-                    string[] arrCat = reader.ReadToEnd().Split('\n');
+                    // Splitting on both '\r' and '\n' reads Windows and Unix line endings alike;
+                    // the empty entries between and after them are dropped.
+                    string[] arrCat = reader.ReadToEnd().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (var cat in arrCat)
                     {
                         categories.Add(cat);

@@ -71,9 +71,9 @@ namespace MyHomeLibrary.BL
             {
                 strBuilder.Append(value + '\n');
             }
-            // Joining with '\n' and splitting again adds an empty string as the last item; with no
-            // categories the result is a single empty string.
-            categories = strBuilder.ToString().Split(new [] { '\n' }).ToList<string>();
+            // Joining with '\n' and splitting again leaves an empty string after the last item,
+            // which is dropped; with no categories the result is empty.
+            categories = strBuilder.ToString().Split(new [] { '\n' }, StringSplitOptions.RemoveEmptyEntries).ToList<string>();
 
             return categories;
         }
