@@ -4,7 +4,7 @@
 It speaks TDS 7.4 on 127.0.0.1 (no encryption, any SQL login accepted) and hands every statement
 to an SQLite database file with foreign keys on, translating only the T-SQL that this program,
 SqlCommandBuilder and Entity Framework 6 send. Results and row counts are SQLite's own.
-A new database gets the schema script 001_LibraryLib/src/LibraryLib/Library.sql.
+A new database gets the schema script LibraryLib/LibraryLib/Library.sql.
 
     python3 stubs/sqlserver.py [--port 1433] [--db stubs/Library.db] [--schema FILE]
 
@@ -323,7 +323,7 @@ def main():
     parser = argparse.ArgumentParser(description="SQL Server stand-in on SQLite")
     parser.add_argument("--port", type=int, default=1433)
     parser.add_argument("--db", default=os.path.join(HERE, "Library.db"))
-    parser.add_argument("--schema", default=os.path.join(HERE, "..", "001_LibraryLib", "src", "LibraryLib", "Library.sql"))
+    parser.add_argument("--schema", default=os.path.join(HERE, "..", "LibraryLib", "LibraryLib", "Library.sql"))
     args = parser.parse_args()
     db = sqlite3.connect(args.db, isolation_level=None)
     if not db.execute("SELECT 1 FROM sqlite_master WHERE type = 'table'").fetchone():
