@@ -1315,7 +1315,7 @@ namespace MyHomeLibrary
 
         /// <summary>
         /// Field names here are the ones the handler code refers to; renaming a control means
-        /// renaming its uses in LibraryLibMain.cs too.
+        /// renaming its uses in mainForm.cs too.
         /// </summary>
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelMainWindow;
         private System.Windows.Forms.TabControl tabControlEngines;
