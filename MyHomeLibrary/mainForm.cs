@@ -172,7 +172,7 @@ namespace MyHomeLibrary
             if (saveFileDialogMain.ShowDialog() == DialogResult.OK)
             {
                 xmlEngine.SaveLibrary(saveFileDialogMain.FileName, myLibList);
-                MessageBox.Show($"success", "saved successfully");
+                MessageBox.Show("success", "saved successfully");
             }
         }
 
@@ -188,7 +188,7 @@ namespace MyHomeLibrary
                 {
                     // The old list is dropped even if OpenLibrary returns nothing useful.
                     myLibList = null;
-                    myLibList = textEngine.OpenLibrary(openFileDialogMain.FileName.ToString());
+                    myLibList = textEngine.OpenLibrary(openFileDialogMain.FileName);
                     UpdateGrid();
                 }
             }
@@ -198,7 +198,7 @@ namespace MyHomeLibrary
                 if (openFileDialogMain.ShowDialog() == DialogResult.OK)
                 {
                     myLibList = null;
-                    myLibList = xmlEngine.OpenLibrary(openFileDialogMain.FileName.ToString());
+                    myLibList = xmlEngine.OpenLibrary(openFileDialogMain.FileName);
                     UpdateGrid();
                 }
             }
@@ -499,8 +499,8 @@ namespace MyHomeLibrary
 
             if (saveFileDialogMain.ShowDialog() == DialogResult.OK)
             {
-                textEngine.SaveLibrary(saveFileDialogMain.FileName.ToString(), myLibList);
-                MessageBox.Show($"success", "saved successfully");
+                textEngine.SaveLibrary(saveFileDialogMain.FileName, myLibList);
+                MessageBox.Show("success", "saved successfully");
             }
         }
 
@@ -867,7 +867,7 @@ namespace MyHomeLibrary
             foreach (LibraryLib.LibraryStock ls in context.LibraryStock.ToList())
             {
                 if (ls.Category != null)
-                    lstring.Add((ls.Category).ToString().Trim());
+                    lstring.Add(ls.Category.Trim());
             }
             return lstring.Distinct().ToList();
 

@@ -224,9 +224,7 @@ namespace LibraryConnectedLayer
                 SqlDataReader dr = cmd.ExecuteReader();
                 while (dr.Read())
                 {
-                    // The added newline is removed again by Trim, so stored values come back
-                    // without surrounding whitespace.
-                    categoryList.Add(string.Format("{0}\n",dr["Category"]).Trim());
+                    categoryList.Add(dr["Category"].ToString().Trim());
                 }
                 dr.Close();
                 return categoryList.Distinct().ToList();

@@ -133,8 +133,7 @@ namespace MyHomeLibrary.BL
 
         public Guid BookID {
             get { return ls.BookID; }
-            // The Guid is turned into text and parsed back, which yields the same value.
-            set { this.ls.BookID = Guid.Parse(value.ToString()); }
+            set { this.ls.BookID = value; }
         }
     }
 }

@@ -35,7 +35,7 @@ namespace MyHomeLibrary.BL
 
         public Guid BookID {
             get { return this.bookID; }
-            set { this.bookID = Guid.Parse(value.ToString()); }
+            set { this.bookID = value; }
         }
     }
 }

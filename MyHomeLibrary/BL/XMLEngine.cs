@@ -50,7 +50,7 @@ namespace MyHomeLibrary.BL
                     BookGenre = (string)elementBook.Element("Genre"),
                     // A file saved without categories keeps the default shelf.
                     BookCategory = (string)elementBook.Element("Category") ?? StaticValue.noShelfName,
-                    BookID = Guid.Parse(elementBook.Element("BookID").Value.Trim().ToString())
+                    BookID = Guid.Parse(elementBook.Element("BookID").Value.Trim())
                 };
 
             // ToList runs the query here, so any parse or range exception is thrown from this
