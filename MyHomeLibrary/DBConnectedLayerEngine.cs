@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Text;
 
 namespace MyHomeLibrary {
     /// <summary>
@@ -59,16 +58,12 @@ namespace MyHomeLibrary {
                 using (SqlCommand cmd = new SqlCommand(queryInsert, cn)) // Init command with query and conn
                 {
                     List<string> categories = new List<string>();
-                    StringBuilder sb = new StringBuilder();
                     using (SqlDataReader reader = cmd.ExecuteReader()) // make a reader
                     {
                         while (reader.Read())
                         {
-                            // The builder is cleared after each row, so each category is just that
-                            // row's value; a NULL becomes "".
-                            sb.Append(reader["Category"].ToString());
-                            categories.Add(sb.ToString());
-                            sb.Clear();
+                            // A NULL becomes "".
+                            categories.Add(reader["Category"].ToString());
                              }
                     }
                     return categories;

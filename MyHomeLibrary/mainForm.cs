@@ -270,30 +270,26 @@ namespace MyHomeLibrary
             {
                 int index;
                 DataGridViewRow row;
-                string GuiId;
 
                 if (tabControlEngines.SelectedIndex == 0)
                 {
                     index = dataGridViewTXT.SelectedCells[0].RowIndex;
                     row = dataGridViewTXT.Rows[index];
-                    GuiId = Convert.ToString(row.Cells["BookID"].Value); ;
-                    return GuiId;
+                    return Convert.ToString(row.Cells["BookID"].Value);
                 }
 
                 if (tabControlEngines.SelectedIndex == 1)
                 {
                     index = dataGridViewXML.SelectedCells[0].RowIndex;
                     row = dataGridViewXML.Rows[index];
-                    GuiId = Convert.ToString(row.Cells["BookID"].Value); ;
-                    return GuiId;
+                    return Convert.ToString(row.Cells["BookID"].Value);
                 }
 
                 if (tabControlEngines.SelectedIndex == 2)
                 {
                     index = dataGridViewDB.SelectedCells[0].RowIndex;
                     row = dataGridViewDB.Rows[index];
-                    GuiId = Convert.ToString(row.Cells[0].Value); ;
-                    return GuiId;
+                    return Convert.ToString(row.Cells[0].Value);
                 }
             }
             catch (ArgumentOutOfRangeException)
@@ -327,7 +323,7 @@ namespace MyHomeLibrary
             }
 
             // Refreshes for every tab, although the DB branches also refresh themselves.
-            UpdateGrid(); ;
+            UpdateGrid();
         }
 
         /// <summary>
@@ -861,9 +857,6 @@ namespace MyHomeLibrary
         {
             List<string> lstring = new List<string>();
 
-            List<LibraryLib.LibraryStock> lstLibraryStock = context.LibraryStock.ToList(); ;
-
-
             foreach (LibraryLib.LibraryStock ls in context.LibraryStock.ToList())
             {
                 if (ls.Category != null)
@@ -881,8 +874,6 @@ namespace MyHomeLibrary
         {
             if (dataGridViewDB.SelectedRows.Count == 1)
             {
-                LibraryLib.Book deletebook = new LibraryLib.Book();
-                deletebook.ID = bookId;
                 foreach (LibraryLib.Book book in context.Book)
                 {
                     if (book.ID == bookId)
