@@ -86,7 +86,7 @@ namespace MyHomeLibrary.BL
                 // A new file always starts with "General" ahead of the first category added.
                 XDocument doc = new XDocument(
                         new XElement(StaticValue.mainElement,
-                        new XElement(StaticValue.category, "General"),
+                        new XElement(StaticValue.category, StaticValue.noShelfName),
                         new XElement(StaticValue.category, categoryName)));
                 doc.Save(filePath);
                 MessageBox.Show("Success", "Category added successfully");
