@@ -9,6 +9,6 @@ namespace MyHomeLibrary.BL
     {
         List<Book> OpenLibrary(string filePath);
 
-        void SaveLibrary(string p, List<Book> l);
+        void SaveLibrary(string filePath, List<Book> list);
     }
 }

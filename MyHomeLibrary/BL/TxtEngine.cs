@@ -62,14 +62,14 @@ namespace MyHomeLibrary.BL
             return finalList;
         }
 
-        public void SaveLibrary(string p, List<Book> l)
+        public void SaveLibrary(string filePath, List<Book> list)
         {
             // FileMode.Create truncates an existing file, so each save replaces the whole library.
-            using (FileStream fs = new FileStream(p, FileMode.Create, FileAccess.ReadWrite))
+            using (FileStream fs = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite))
             {
                 using (var writer = new StreamWriter(fs))
                 {
-                    foreach (var book in l)
+                    foreach (var book in list)
                     {
                         // Field order here must match the indexes OpenLibrary reads: author, name,
                         // year, genre, category, ID.

@@ -15,12 +15,12 @@ namespace MyHomeLibrary.BL
         /// <summary>
         /// Writes the whole list, replacing what the file held, as the TXT engine does.
         /// </summary>
-        public void SaveLibrary(string p, List<Book> l)
+        public void SaveLibrary(string filePath, List<Book> list)
         {
             XDocument doc = new XDocument(
                     new XElement("Library")
                 );
-            foreach (var book in l)
+            foreach (var book in list)
             {
                 XElement newBookElement = new XElement("Book",
                     new XElement("Author", book.BookAuthor),
@@ -33,12 +33,12 @@ namespace MyHomeLibrary.BL
                     );
                 doc.Descendants("Library").First().Add(newBookElement);
             }
-            doc.Save(p);
+            doc.Save(filePath);
         }
 
-        public List<Book> OpenLibrary(string f)
+        public List<Book> OpenLibrary(string filePath)
         {
-            XDocument doc = XDocument.Load(f);
+            XDocument doc = XDocument.Load(filePath);
 
             IEnumerable<Book> bookInXML =
                 from elementBook in doc.Root.Elements("Book")
