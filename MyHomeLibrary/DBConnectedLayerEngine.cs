@@ -18,8 +18,8 @@ namespace MyHomeLibrary {
             {
                 cn.ConnectionString = ConfigurationManager.AppSettings["cnStr"];
                 cn.Open();
-                string queryInsert = "Select * from Book";
-                using (SqlCommand cmd = new SqlCommand(queryInsert, cn))
+                string query = "Select * from Book";
+                using (SqlCommand cmd = new SqlCommand(query, cn))
                 {
                     List<Book> list = new List<Book>();
                     using (SqlDataReader reader = cmd.ExecuteReader())
@@ -54,8 +54,8 @@ namespace MyHomeLibrary {
             {
                 cn.ConnectionString = ConfigurationManager.AppSettings["cnStr"]; // Define connetion string
                 cn.Open(); // open conn
-                string queryInsert = "Select * from LibraryStock"; // Define query
-                using (SqlCommand cmd = new SqlCommand(queryInsert, cn)) // Init command with query and conn
+                string query = "Select * from LibraryStock"; // Define query
+                using (SqlCommand cmd = new SqlCommand(query, cn)) // Init command with query and conn
                 {
                     List<string> categories = new List<string>();
                     using (SqlDataReader reader = cmd.ExecuteReader()) // make a reader

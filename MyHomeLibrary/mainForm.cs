@@ -332,27 +332,27 @@ namespace MyHomeLibrary
         /// </summary>
         private void RemoveBook()
         {
-            string index = GetGuidAsString();
+            string bookId = GetGuidAsString();
             if (tabControlEngines.SelectedIndex == 2)
             {
                 if (engine == DBEngineType.ConnectedLayer)
                 {
                     lcl.OpenConnection(cnStr);
-                    lcl.DeleteBook(index);
+                    lcl.DeleteBook(bookId);
                     lcl.CloseConnection();
                     UpdateGrid();
                 }
 
                 if (engine == DBEngineType.EntiryFrameworkLayer)
                 {
-                    RemoveFromDBEF(index);
+                    RemoveFromDBEF(bookId);
                 }
             }
             else
             {
-                // With the TXT or XML tab active, index may be null if nothing was selected; it is
+                // With the TXT or XML tab active, bookId may be null if nothing was selected; it is
                 // passed through as is.
-                myLibList = commEngine.RemoveTheBookFromLib(index, myLibList);
+                myLibList = commEngine.RemoveTheBookFromLib(bookId, myLibList);
                 UpdateGrid();
             }
         }
@@ -507,10 +507,10 @@ namespace MyHomeLibrary
 
         private void UpdateTxt()
         {
-            string index = GetGuidAsString();
+            string bookId = GetGuidAsString();
             // The year goes through int.Parse of the decimal's string form; the control's 1500 to
             // 2020 range keeps it a whole number that fits in an int.
-            myLibList = commEngine.UpdateBookByGuid(index, myLibList, textBoxAuthor.Text, textBoxBookName.Text, textBoxGenre.Text, int.Parse(numericUpDownYear.Value.ToString()), listBoxShelfTXT.Text);
+            myLibList = commEngine.UpdateBookByGuid(bookId, myLibList, textBoxAuthor.Text, textBoxBookName.Text, textBoxGenre.Text, int.Parse(numericUpDownYear.Value.ToString()), listBoxShelfTXT.Text);
             UpdateGrid();
         }
 
@@ -609,8 +609,8 @@ namespace MyHomeLibrary
 
         private void UpdateXml()
         {
-            string index = GetGuidAsString();
-            myLibList = commEngine.UpdateBookByGuid(index, myLibList, textBoxAuthorXMl.Text, textBoxBookNameXMl.Text, textBoxGenreXML.Text, int.Parse(numericUpDownYearXML.Value.ToString()), listBoxShelfXML.Text);
+            string bookId = GetGuidAsString();
+            myLibList = commEngine.UpdateBookByGuid(bookId, myLibList, textBoxAuthorXMl.Text, textBoxBookNameXMl.Text, textBoxGenreXML.Text, int.Parse(numericUpDownYearXML.Value.ToString()), listBoxShelfXML.Text);
             UpdateGrid();
         }
         #endregion
@@ -880,10 +880,10 @@ namespace MyHomeLibrary
                         context.Book.Remove(book);
                 }
 
-                foreach (LibraryLib.LibraryStock book in context.LibraryStock)
+                foreach (LibraryLib.LibraryStock stock in context.LibraryStock)
                 {
-                    if (book.ID == bookId)
-                        context.LibraryStock.Remove(book);
+                    if (stock.ID == bookId)
+                        context.LibraryStock.Remove(stock);
                 }
 
                 context.SaveChanges();

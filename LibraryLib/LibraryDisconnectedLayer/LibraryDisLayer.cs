@@ -104,10 +104,10 @@ namespace LibraryDisconnectedLayer
             List<string> categoryList = new List<string>();
 
             var myEnumRows = libStockTable.AsEnumerable().ToList();
-            foreach (var File in myEnumRows)
+            foreach (var row in myEnumRows)
             {
                 // Reads the first column, which here is always Category.
-                categoryList.Add(File.ItemArray.GetValue(0).ToString().Trim());
+                categoryList.Add(row.ItemArray.GetValue(0).ToString().Trim());
             }
             return categoryList.Distinct().ToList();
         }
